@@ -6,7 +6,6 @@ namespace Model {
   using System.Data;
   using IdeaBlade.Util;
   using IdeaBlade.Persistence;
-  using IdeaBlade.Persistence.Linq;
 
 
   /// <summary>

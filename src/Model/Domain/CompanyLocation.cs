@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class CompanyLocation : CompanyLocationDataRow
+    {
+        private CompanyLocation()
+            : this((DataRowBuilder)null) {
+        }
+
+        public CompanyLocation(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class CorporateUser : CorporateUserDataRow
+    {
+        private CorporateUser()
+            : this((DataRowBuilder)null) {
+        }
+
+        public CorporateUser(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class CorporateWkst : CorporateWkstDataRow
+    {
+        private CorporateWkst()
+            : this((DataRowBuilder)null) {
+        }
+
+        public CorporateWkst(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class InvQtyAudit : InvQtyAuditDataRow
+    {
+        private InvQtyAudit()
+            : this((DataRowBuilder)null) {
+        }
+
+        public InvQtyAudit(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class InvStoreQuantity : InvStoreQuantityDataRow
+    {
+        private InvStoreQuantity()
+            : this((DataRowBuilder)null) {
+        }
+
+        public InvStoreQuantity(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class InvVend : InvVendDataRow
+    {
+        private InvVend()
+            : this((DataRowBuilder)null) {
+        }
+
+        public InvVend(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

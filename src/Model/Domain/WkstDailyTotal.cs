@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class WkstDailyTotal : WkstDailyTotalDataRow
+    {
+        private WkstDailyTotal()
+            : this((DataRowBuilder)null) {
+        }
+
+        public WkstDailyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

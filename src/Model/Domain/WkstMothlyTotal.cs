@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class WkstMothlyTotal : WkstMothlyTotalDataRow
+    {
+        private WkstMothlyTotal()
+            : this((DataRowBuilder)null) {
+        }
+
+        public WkstMothlyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

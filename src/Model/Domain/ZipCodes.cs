@@ -1,0 +1,16 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public sealed class ZipCodes : ZipCodesDataRow
+    {
+        private ZipCodes()
+            : this((DataRowBuilder)null) {
+        }
+
+        public ZipCodes(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
+
+namespace Model
+{
+    [
+        Serializable,
+    ]
+    public abstract class InvQtyAuditDataRow : Entity, IdeaBlade.Persistence.Rdb.IRdbEntity
+    {
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvQtyAudit), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(InvQtyAudit), "LocationId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+
+        protected InvQtyAuditDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+        }
+
+        [BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+        public InvQtyAuditDataTable TypedTable {
+            get {
+                return (InvQtyAuditDataTable) Table;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public static Type GetTableType() {
+            return typeof(InvQtyAuditDataTable);
+        }
+        #region Column Properties
+
+        [
+            EditorBrowsable(EditorBrowsableState.Advanced), BindingBrowsable(false),
+        ]
+        public virtual DataColumn IdColumn {
+            get {
+                return TypedTable.IdColumn;
+            }
+        }
+
+        [ DBDataType(typeof(System.Int64)) ]
+        public virtual long Id {
+            get {
+                long value;
+                if (GetInterceptor<long>("Id", GetIdImpl, out value))
+                    return value;
+                return GetIdImpl();
+            }
+        }
+
+        private long GetIdImpl() {
+            return (long) GetColumnValue(IdColumn, typeof(System.Int64), false);
+        }
+
+        [
+            EditorBrowsable(EditorBrowsableState.Advanced), BindingBrowsable(false),
+        ]
+        public virtual DataColumn CompanyCodeColumn {
+            get {
+                return TypedTable.CompanyCodeColumn;
+            }
+        }
+
+        [ DBDataType(typeof(System.Int64)) ]
+        public virtual long? CompanyCode {
+            get {
+                long? value;
+                if (GetInterceptor<long?>("CompanyCode", GetCompanyCodeImpl, out value))
+                    return value;
+                return GetCompanyCodeImpl();
+            }
+            set {
+                if (!SetInterceptor<long?>("CompanyCode", value, SetCompanyCodeImpl))
+                {
+                    SetCompanyCodeImpl(value);
+                }
+            }
+        }
+
+        private long? GetCompanyCodeImpl() {
+            return (long?) GetColumnValue(CompanyCodeColumn, typeof(System.Int64), true);
+        }
+
+        private void SetCompanyCodeImpl(long? value) {
+            SetColumnValue(CompanyCodeColumn, value);
+        }
+
+        [
+            EditorBrowsable(EditorBrowsableState.Advanced), BindingBrowsable(false),
+        ]
+        public virtual DataColumn LocationIdColumn {
+            get {
+                return TypedTable.LocationIdColumn;
+            }
+        }
+
+        [ DBDataType(typeof(System.Int64)) ]
+        public virtual long? LocationId {
+            get {
+                long? value;
+                if (GetInterceptor<long?>("LocationId", GetLocationIdImpl, out value))
+                    return value;
+                return GetLocationIdImpl();
+            }
+            set {
+                if (!SetInterceptor<long?>("LocationId", value, SetLocationIdImpl))
+                {
+                    SetLocationIdImpl(value);
+                }
+            }
+        }
+
+        private long? GetLocationIdImpl() {
+            return (long?) GetColumnValue(LocationIdColumn, typeof(System.Int64), true);
+        }
+
+        private void SetLocationIdImpl(long? value) {
+            SetColumnValue(LocationIdColumn, value);
+        }
+
+        #endregion
+        [
+            EditorBrowsable(EditorBrowsableState.Advanced), BindingBrowsable(false),
+        ]
+        public virtual string SqlWhereClause {
+            get {
+                return "";
+            }
+        }
+        [
+            EditorBrowsable(EditorBrowsableState.Advanced), BindingBrowsable(false),
+        ]
+        public virtual bool ForceSqlDistinct {
+            get {
+                return false;
+            }
+        }
+    } // End of InvQtyAuditDataRow class
+} // End of namespace Model
