@@ -129,6 +129,11 @@ namespace IdeaBlade.Persistence
             return Mapping(pTable).TableMapping.ColumnMappings.Cast<DataColumnMapping>();
         }
 
+        private static string KeySourceColumn(EntityTable pTable)
+        {
+            return ColumnMappings(pTable).First(m => m.DataSetColumn == pTable.PrimaryKey[0].ColumnName).SourceColumn;
+        }
+
         private string SourceColumn(EntityColumn pColumn)
         {
             return ColumnMappings(GetTable(pColumn.EntityType)).First(m => m.DataSetColumn == pColumn.ColumnName).SourceColumn;
@@ -139,7 +144,7 @@ namespace IdeaBlade.Persistence
             RdbTableMappingInfo info = Mapping(pTable);
             DbCommand command = pConnection.CreateCommand();
             command.Transaction = pTransaction;
-            string key = ColumnMappings(pTable).First(m => m.DataSetColumn == pTable.PrimaryKey[0].ColumnName).SourceColumn;
+            string key = KeySourceColumn(pTable);
             string where = " where " + Quote(key) + " = ";
             string expression;
             if (pRow.RowState == DataRowState.Added)
@@ -198,11 +203,9 @@ namespace IdeaBlade.Persistence
                     + " from " + Quote(Mapping(table).SourceTableName) + Where(pQuery, command));
                 PagedRdbQuery paged = pQuery as PagedRdbQuery;
                 if (paged != null)
-                {
-                    string key = mappings.First(m => m.DataSetColumn == table.PrimaryKey[0].ColumnName).SourceColumn;
-                    sql.Append(" order by " + Quote(key) + " limit " + paged.PageSize + " offset " + (paged.PageIndex * paged.PageSize));
-                }
+                    sql.Append(" order by " + Quote(KeySourceColumn(table)) + " limit " + paged.PageSize + " offset " + (paged.PageIndex * paged.PageSize));
                 command.CommandText = sql.ToString();
+                int keyIndex = mappings.FindIndex(m => m.DataSetColumn == table.PrimaryKey[0].ColumnName);
                 using (DbDataReader reader = command.ExecuteReader())
                 {
                     while (reader.Read())
@@ -213,7 +216,6 @@ namespace IdeaBlade.Persistence
                             Type type = table.Columns[mappings[i].DataSetColumn].DataType;
                             values[i] = reader.IsDBNull(i) ? DBNull.Value : Convert.ChangeType(reader.GetValue(i), type, CultureInfo.InvariantCulture);
                         }
-                        int keyIndex = mappings.FindIndex(m => m.DataSetColumn == table.PrimaryKey[0].ColumnName);
                         DataRow row = table.Rows.Find(values[keyIndex]);
                         if (row == null)
                         {
