@@ -187,11 +187,6 @@ namespace IdeaBlade.Persistence
             this[pColumn] = pParent[pParentColumn];
         }
 
-        protected void SetNull(DataColumn pColumn)
-        {
-            this[pColumn] = DBNull.Value;
-        }
-
         // No interceptors are registered: the generated accessors run their own implementation.
         protected bool GetInterceptor<T>(string pPropertyName, Func<T> pGetter, out T pValue)
         {
