@@ -99,10 +99,16 @@ namespace IdeaBlade.Persistence
             EntityTable table;
             if (!mTables.TryGetValue(pColumn.EntityType, out table)) return;
             DataColumn column = table.Columns[pColumn.ColumnName];
-            object oldValue = Convert.ChangeType(pOldValue, column.DataType, CultureInfo.InvariantCulture);
-            foreach (DataRow row in table.Rows)
-                if (row.RowState != DataRowState.Deleted && oldValue.Equals(row[column]))
-                    row[column] = Convert.ChangeType(pNewValue, column.DataType, CultureInfo.InvariantCulture);
+            foreach (DataRow row in CachedRows(table, pColumn.ColumnName, pOldValue))
+                row[column] = Convert.ChangeType(pNewValue, column.DataType, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The rows of the cache, deleted ones aside, whose column holds the value.</summary>
+        private static List<DataRow> CachedRows(EntityTable pTable, string pColumnName, object pValue)
+        {
+            DataColumn column = pTable.Columns[pColumnName];
+            object value = Convert.ChangeType(pValue, column.DataType, CultureInfo.InvariantCulture);
+            return pTable.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && value.Equals(r[column])).ToList();
         }
 
         private static string Quote(string pName)
@@ -250,10 +256,8 @@ namespace IdeaBlade.Persistence
             object value = pChild[pRelation.ChildColumns[0].ColumnName];
             if (value != DBNull.Value)
             {
-                DataColumn column = table.Columns[pRelation.ParentColumns[0].ColumnName];
-                value = Convert.ChangeType(value, column.DataType, CultureInfo.InvariantCulture);
-                foreach (DataRow row in table.Rows)
-                    if (row.RowState != DataRowState.Deleted && value.Equals(row[column])) return (T)row;
+                List<DataRow> cached = CachedRows(table, pRelation.ParentColumns[0].ColumnName, value);
+                if (cached.Count > 0) return (T)cached[0];
                 RdbQuery query = new RdbQuery(typeof(T));
                 query.AddClause(pRelation.ParentColumns[0], EntityQueryOp.EQ, value);
                 return GetEntity<T>(query, QueryStrategy.Normal);
@@ -264,16 +268,9 @@ namespace IdeaBlade.Persistence
         /// <summary>The children that this manager holds, from its cache only.</summary>
         internal ReadOnlyEntityList<T> GetManagedChildren<T>(Entity pParent, EntityRelation pRelation) where T : Entity
         {
-            EntityTable table = GetTable(typeof(T));
             object value = pParent[pRelation.ParentColumns[0].ColumnName];
-            DataColumn column = table.Columns[pRelation.ChildColumns[0].ColumnName];
-            List<T> children = new List<T>();
-            if (value != DBNull.Value)
-            {
-                value = Convert.ChangeType(value, column.DataType, CultureInfo.InvariantCulture);
-                foreach (DataRow row in table.Rows)
-                    if (row.RowState != DataRowState.Deleted && value.Equals(row[column])) children.Add((T)row);
-            }
+            List<T> children = value == DBNull.Value ? new List<T>()
+                : CachedRows(GetTable(typeof(T)), pRelation.ChildColumns[0].ColumnName, value).Cast<T>().ToList();
             return new ReadOnlyEntityList<T>(children);
         }
     }
