@@ -58,6 +58,74 @@ namespace Model
         {
             return GetParent<ZipCodes>(EntityRelations.ZipCodes_Addresses, PersistenceManager.DefaultQueryStrategy);
         }
+
+        [RelationProperty("Addresses_CompanyLocation", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<CompanyLocation> CompanyLocations
+        {
+            get
+            {
+                ReadOnlyEntityList<CompanyLocation> companyLocations;
+                if (GetInterceptor<ReadOnlyEntityList<CompanyLocation>>("CompanyLocations", GetCompanyLocationsImpl, out companyLocations))
+                    return companyLocations;
+                return GetCompanyLocationsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<CompanyLocation> GetCompanyLocationsImpl()
+        {
+            return GetManagedChildren<CompanyLocation>(EntityRelations.Addresses_CompanyLocation);
+        }
+
+        [RelationProperty("CompanyInfo_Addresses", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Addresses, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Addresses_InvGroup", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvGroup> InvGroups
+        {
+            get
+            {
+                ReadOnlyEntityList<InvGroup> invGroups;
+                if (GetInterceptor<ReadOnlyEntityList<InvGroup>>("InvGroups", GetInvGroupsImpl, out invGroups))
+                    return invGroups;
+                return GetInvGroupsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvGroup> GetInvGroupsImpl()
+        {
+            return GetManagedChildren<InvGroup>(EntityRelations.Addresses_InvGroup);
+        }
+
+        [RelationProperty("Addresses_Vendor", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Vendor> Vendors
+        {
+            get
+            {
+                ReadOnlyEntityList<Vendor> vendors;
+                if (GetInterceptor<ReadOnlyEntityList<Vendor>>("Vendors", GetVendorsImpl, out vendors))
+                    return vendors;
+                return GetVendorsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Vendor> GetVendorsImpl()
+        {
+            return GetManagedChildren<Vendor>(EntityRelations.Addresses_Vendor);
+        }
         #endregion
         #region Column Properties
 

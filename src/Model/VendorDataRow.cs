@@ -73,6 +73,57 @@ namespace Model
         {
             return GetParent<Addresses>(EntityRelations.Addresses_Vendor, PersistenceManager.DefaultQueryStrategy);
         }
+
+        [RelationProperty("Vendor_Inventory", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Inventory> Inventories
+        {
+            get
+            {
+                ReadOnlyEntityList<Inventory> inventories;
+                if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories", GetInventoriesImpl, out inventories))
+                    return inventories;
+                return GetInventoriesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Inventory> GetInventoriesImpl()
+        {
+            return GetManagedChildren<Inventory>(EntityRelations.Vendor_Inventory);
+        }
+
+        [RelationProperty("Vendor_InvVend", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvVend> InvVends
+        {
+            get
+            {
+                ReadOnlyEntityList<InvVend> invVends;
+                if (GetInterceptor<ReadOnlyEntityList<InvVend>>("InvVends", GetInvVendsImpl, out invVends))
+                    return invVends;
+                return GetInvVendsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvVend> GetInvVendsImpl()
+        {
+            return GetManagedChildren<InvVend>(EntityRelations.Vendor_InvVend);
+        }
+
+        [RelationProperty("CompanyInfo_Vendor", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Vendor, PersistenceManager.DefaultQueryStrategy);
+        }
         #endregion
         #region Column Properties
 

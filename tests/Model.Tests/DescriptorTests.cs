@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Xunit;
 
@@ -20,6 +21,8 @@ namespace Model.Tests
             Vendor vendor = Vendor.Create(pm, 7);
             vendor.Company = "Acme";
             vendor.AddressId = address.AddressId;
+            Inventory item = Inventory.Create_Company(pm, "Widget", "5000", 7, 0, false, 1);
+            item.VendorCode = vendor.VendorCode;
             pm.SaveChanges();
 
             AdaptedPropertyDescriptor city = EntityPropertyDescriptors.Vendor.Addresses.City;
@@ -31,8 +34,16 @@ namespace Model.Tests
             Assert.Equal(address.AddressId, addressId.GetValue(vendor));
             Assert.Equal(typeof(long?), addressId.PropertyType);
             Assert.Equal(typeof(Addresses), EntityPropertyDescriptors.Vendor.Addresses.PropertyType);
+
+            PersistenceManager pm2 = mDb.NewManager();
+            RdbQuery query = new RdbQuery(typeof(Inventory));
+            query.AddClause(Inventory.ItemNumEntityColumn, EntityQueryOp.EQ, item.ItemNum);
+            Inventory savedItem = pm2.GetEntity<Inventory>(query, QueryStrategy.Normal);
+            Assert.Equal("Acme", EntityPropertyDescriptors.Inventory.Vendor.Company.GetValue(savedItem));
+            Assert.Equal(typeof(Vendor), EntityPropertyDescriptors.Inventory.Vendor.PropertyType);
+            object items = EntityPropertyDescriptors.Vendor.Inventories.GetValue(EntityPropertyDescriptors.Inventory.Vendor.GetValue(savedItem));
+            Assert.Equal(new[] { savedItem }, Assert.IsType<ReadOnlyEntityList<Inventory>>(items));
         }
-    
     }
 
     public class ExampleTests

@@ -123,6 +123,213 @@ namespace Model
         public static Type GetTableType() {
             return typeof(InventoryDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("Inventory_Inventory", QueryDirection.ParentQuery)]
+        public virtual Inventory Inventory
+        {
+            get
+            {
+                Inventory inventory;
+                if (GetInterceptor<Inventory>("Inventory", GetInventoryImpl, out inventory))
+                    return inventory;
+                return GetInventoryImpl();
+            }
+        }
+
+        private Inventory GetInventoryImpl()
+        {
+            return GetParent<Inventory>(EntityRelations.Inventory_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_Inventory", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Inventory> Inventories
+        {
+            get
+            {
+                ReadOnlyEntityList<Inventory> inventories;
+                if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories", GetInventoriesImpl, out inventories))
+                    return inventories;
+                return GetInventoriesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Inventory> GetInventoriesImpl()
+        {
+            return GetManagedChildren<Inventory>(EntityRelations.Inventory_Inventory);
+        }
+
+        [RelationProperty("CompanyInfo_Inventory", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Categories_Inventory", QueryDirection.ParentQuery)]
+        public virtual Categories Categories
+        {
+            get
+            {
+                Categories categories;
+                if (GetInterceptor<Categories>("Categories", GetCategoriesImpl, out categories))
+                    return categories;
+                return GetCategoriesImpl();
+            }
+        }
+
+        private Categories GetCategoriesImpl()
+        {
+            return GetParent<Categories>(EntityRelations.Categories_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Departments_Inventory", QueryDirection.ParentQuery)]
+        public virtual Departments Departments
+        {
+            get
+            {
+                Departments departments;
+                if (GetInterceptor<Departments>("Departments", GetDepartmentsImpl, out departments))
+                    return departments;
+                return GetDepartmentsImpl();
+            }
+        }
+
+        private Departments GetDepartmentsImpl()
+        {
+            return GetParent<Departments>(EntityRelations.Departments_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_InvStoreQuantity", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvStoreQuantity> InvStoreQuantities
+        {
+            get
+            {
+                ReadOnlyEntityList<InvStoreQuantity> invStoreQuantities;
+                if (GetInterceptor<ReadOnlyEntityList<InvStoreQuantity>>("InvStoreQuantities", GetInvStoreQuantitiesImpl, out invStoreQuantities))
+                    return invStoreQuantities;
+                return GetInvStoreQuantitiesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvStoreQuantity> GetInvStoreQuantitiesImpl()
+        {
+            return GetManagedChildren<InvStoreQuantity>(EntityRelations.Inventory_InvStoreQuantity);
+        }
+
+        [RelationProperty("Inventory_InvVend", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvVend> InvVends
+        {
+            get
+            {
+                ReadOnlyEntityList<InvVend> invVends;
+                if (GetInterceptor<ReadOnlyEntityList<InvVend>>("InvVends", GetInvVendsImpl, out invVends))
+                    return invVends;
+                return GetInvVendsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvVend> GetInvVendsImpl()
+        {
+            return GetManagedChildren<InvVend>(EntityRelations.Inventory_InvVend);
+        }
+
+        [RelationProperty("Vendor_Inventory", QueryDirection.ParentQuery)]
+        public virtual Vendor Vendor
+        {
+            get
+            {
+                Vendor vendor;
+                if (GetInterceptor<Vendor>("Vendor", GetVendorImpl, out vendor))
+                    return vendor;
+                return GetVendorImpl();
+            }
+        }
+
+        private Vendor GetVendorImpl()
+        {
+            return GetParent<Vendor>(EntityRelations.Vendor_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("CorporateInfo_Inventory", QueryDirection.ParentQuery)]
+        public virtual CorporateInfo CorporateInfo
+        {
+            get
+            {
+                CorporateInfo corporateInfo;
+                if (GetInterceptor<CorporateInfo>("CorporateInfo", GetCorporateInfoImpl, out corporateInfo))
+                    return corporateInfo;
+                return GetCorporateInfoImpl();
+            }
+        }
+
+        private CorporateInfo GetCorporateInfoImpl()
+        {
+            return GetParent<CorporateInfo>(EntityRelations.CorporateInfo_Inventory, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_Inventory_1", QueryDirection.ParentQuery)]
+        public virtual Inventory Inventory_1
+        {
+            get
+            {
+                Inventory inventory_1;
+                if (GetInterceptor<Inventory>("Inventory_1", GetInventory_1Impl, out inventory_1))
+                    return inventory_1;
+                return GetInventory_1Impl();
+            }
+        }
+
+        private Inventory GetInventory_1Impl()
+        {
+            return GetParent<Inventory>(EntityRelations.Inventory_Inventory_1, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_Inventory_1", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Inventory> Inventories_1
+        {
+            get
+            {
+                ReadOnlyEntityList<Inventory> inventories_1;
+                if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories_1", GetInventories_1Impl, out inventories_1))
+                    return inventories_1;
+                return GetInventories_1Impl();
+            }
+        }
+
+        private ReadOnlyEntityList<Inventory> GetInventories_1Impl()
+        {
+            return GetManagedChildren<Inventory>(EntityRelations.Inventory_Inventory_1);
+        }
+
+        [RelationProperty("Inventory_Barcodes", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Barcodes> Barcodeses
+        {
+            get
+            {
+                ReadOnlyEntityList<Barcodes> barcodeses;
+                if (GetInterceptor<ReadOnlyEntityList<Barcodes>>("Barcodeses", GetBarcodesesImpl, out barcodeses))
+                    return barcodeses;
+                return GetBarcodesesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Barcodes> GetBarcodesesImpl()
+        {
+            return GetManagedChildren<Barcodes>(EntityRelations.Inventory_Barcodes);
+        }
+        #endregion
         #region Column Properties
 
         [

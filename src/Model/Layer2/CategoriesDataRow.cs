@@ -39,6 +39,111 @@ namespace Model
         public static Type GetTableType() {
             return typeof(CategoriesDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CompanyInfo_Categories", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Categories, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Departments_Categories", QueryDirection.ParentQuery)]
+        public virtual Departments Departments
+        {
+            get
+            {
+                Departments departments;
+                if (GetInterceptor<Departments>("Departments", GetDepartmentsImpl, out departments))
+                    return departments;
+                return GetDepartmentsImpl();
+            }
+        }
+
+        private Departments GetDepartmentsImpl()
+        {
+            return GetParent<Departments>(EntityRelations.Departments_Categories, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Categories_Inventory", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Inventory> Inventories
+        {
+            get
+            {
+                ReadOnlyEntityList<Inventory> inventories;
+                if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories", GetInventoriesImpl, out inventories))
+                    return inventories;
+                return GetInventoriesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Inventory> GetInventoriesImpl()
+        {
+            return GetManagedChildren<Inventory>(EntityRelations.Categories_Inventory);
+        }
+
+        [RelationProperty("CorporateInfo_Categories", QueryDirection.ParentQuery)]
+        public virtual CorporateInfo CorporateInfo
+        {
+            get
+            {
+                CorporateInfo corporateInfo;
+                if (GetInterceptor<CorporateInfo>("CorporateInfo", GetCorporateInfoImpl, out corporateInfo))
+                    return corporateInfo;
+                return GetCorporateInfoImpl();
+            }
+        }
+
+        private CorporateInfo GetCorporateInfoImpl()
+        {
+            return GetParent<CorporateInfo>(EntityRelations.CorporateInfo_Categories, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Categories_Categories", QueryDirection.ParentQuery)]
+        public virtual Categories Categories
+        {
+            get
+            {
+                Categories categories;
+                if (GetInterceptor<Categories>("Categories", GetCategoriesImpl, out categories))
+                    return categories;
+                return GetCategoriesImpl();
+            }
+        }
+
+        private Categories GetCategoriesImpl()
+        {
+            return GetParent<Categories>(EntityRelations.Categories_Categories, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Categories_Categories", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Categories> Categorieses
+        {
+            get
+            {
+                ReadOnlyEntityList<Categories> categorieses;
+                if (GetInterceptor<ReadOnlyEntityList<Categories>>("Categorieses", GetCategoriesesImpl, out categorieses))
+                    return categorieses;
+                return GetCategoriesesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Categories> GetCategoriesesImpl()
+        {
+            return GetManagedChildren<Categories>(EntityRelations.Categories_Categories);
+        }
+        #endregion
         #region Column Properties
 
         [

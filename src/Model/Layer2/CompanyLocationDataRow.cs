@@ -32,6 +32,145 @@ namespace Model
         public static Type GetTableType() {
             return typeof(CompanyLocationDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("Addresses_CompanyLocation", QueryDirection.ParentQuery)]
+        public virtual Addresses Addresses
+        {
+            get
+            {
+                Addresses addresses;
+                if (GetInterceptor<Addresses>("Addresses", GetAddressesImpl, out addresses))
+                    return addresses;
+                return GetAddressesImpl();
+            }
+        }
+
+        private Addresses GetAddressesImpl()
+        {
+            return GetParent<Addresses>(EntityRelations.Addresses_CompanyLocation, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("CompanyInfo_CompanyLocation", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_CompanyLocation, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("InvGroup_CompanyLocation", QueryDirection.ParentQuery)]
+        public virtual InvGroup InvGroup
+        {
+            get
+            {
+                InvGroup invGroup;
+                if (GetInterceptor<InvGroup>("InvGroup", GetInvGroupImpl, out invGroup))
+                    return invGroup;
+                return GetInvGroupImpl();
+            }
+        }
+
+        private InvGroup GetInvGroupImpl()
+        {
+            return GetParent<InvGroup>(EntityRelations.InvGroup_CompanyLocation, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstDailyTotal> WkstDailyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstDailyTotal> wkstDailyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstDailyTotal>>("WkstDailyTotals", GetWkstDailyTotalsImpl, out wkstDailyTotals))
+                    return wkstDailyTotals;
+                return GetWkstDailyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstDailyTotal> GetWkstDailyTotalsImpl()
+        {
+            return GetManagedChildren<WkstDailyTotal>(EntityRelations.CompanyLocation_WkstDailyTotal);
+        }
+
+        [RelationProperty("CompanyLocation_WkstMothlyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstMothlyTotal> WkstMothlyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstMothlyTotal> wkstMothlyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstMothlyTotal>>("WkstMothlyTotals", GetWkstMothlyTotalsImpl, out wkstMothlyTotals))
+                    return wkstMothlyTotals;
+                return GetWkstMothlyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstMothlyTotal> GetWkstMothlyTotalsImpl()
+        {
+            return GetManagedChildren<WkstMothlyTotal>(EntityRelations.CompanyLocation_WkstMothlyTotal);
+        }
+
+        [RelationProperty("CompanyLocation_WkstWeeklyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstWeeklyTotal> WkstWeeklyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstWeeklyTotal> wkstWeeklyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstWeeklyTotal>>("WkstWeeklyTotals", GetWkstWeeklyTotalsImpl, out wkstWeeklyTotals))
+                    return wkstWeeklyTotals;
+                return GetWkstWeeklyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstWeeklyTotal> GetWkstWeeklyTotalsImpl()
+        {
+            return GetManagedChildren<WkstWeeklyTotal>(EntityRelations.CompanyLocation_WkstWeeklyTotal);
+        }
+
+        [RelationProperty("CompanyLocation_InvQtyAudit", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvQtyAudit> InvQtyAudits
+        {
+            get
+            {
+                ReadOnlyEntityList<InvQtyAudit> invQtyAudits;
+                if (GetInterceptor<ReadOnlyEntityList<InvQtyAudit>>("InvQtyAudits", GetInvQtyAuditsImpl, out invQtyAudits))
+                    return invQtyAudits;
+                return GetInvQtyAuditsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvQtyAudit> GetInvQtyAuditsImpl()
+        {
+            return GetManagedChildren<InvQtyAudit>(EntityRelations.CompanyLocation_InvQtyAudit);
+        }
+
+        [RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvStoreQuantity> InvStoreQuantities
+        {
+            get
+            {
+                ReadOnlyEntityList<InvStoreQuantity> invStoreQuantities;
+                if (GetInterceptor<ReadOnlyEntityList<InvStoreQuantity>>("InvStoreQuantities", GetInvStoreQuantitiesImpl, out invStoreQuantities))
+                    return invStoreQuantities;
+                return GetInvStoreQuantitiesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvStoreQuantity> GetInvStoreQuantitiesImpl()
+        {
+            return GetManagedChildren<InvStoreQuantity>(EntityRelations.CompanyLocation_InvStoreQuantity);
+        }
+        #endregion
         #region Column Properties
 
         [

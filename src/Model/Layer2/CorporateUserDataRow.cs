@@ -30,6 +30,26 @@ namespace Model
         public static Type GetTableType() {
             return typeof(CorporateUserDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CorporateInfo_CorporateUser", QueryDirection.ParentQuery)]
+        public virtual CorporateInfo CorporateInfo
+        {
+            get
+            {
+                CorporateInfo corporateInfo;
+                if (GetInterceptor<CorporateInfo>("CorporateInfo", GetCorporateInfoImpl, out corporateInfo))
+                    return corporateInfo;
+                return GetCorporateInfoImpl();
+            }
+        }
+
+        private CorporateInfo GetCorporateInfoImpl()
+        {
+            return GetParent<CorporateInfo>(EntityRelations.CorporateInfo_CorporateUser, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

@@ -32,6 +32,111 @@ namespace Model
         public static Type GetTableType() {
             return typeof(DepartmentsDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("Departments_Categories", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Categories> Categorieses
+        {
+            get
+            {
+                ReadOnlyEntityList<Categories> categorieses;
+                if (GetInterceptor<ReadOnlyEntityList<Categories>>("Categorieses", GetCategoriesesImpl, out categorieses))
+                    return categorieses;
+                return GetCategoriesesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Categories> GetCategoriesesImpl()
+        {
+            return GetManagedChildren<Categories>(EntityRelations.Departments_Categories);
+        }
+
+        [RelationProperty("CompanyInfo_Departments", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_Departments, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Departments_Inventory", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Inventory> Inventories
+        {
+            get
+            {
+                ReadOnlyEntityList<Inventory> inventories;
+                if (GetInterceptor<ReadOnlyEntityList<Inventory>>("Inventories", GetInventoriesImpl, out inventories))
+                    return inventories;
+                return GetInventoriesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Inventory> GetInventoriesImpl()
+        {
+            return GetManagedChildren<Inventory>(EntityRelations.Departments_Inventory);
+        }
+
+        [RelationProperty("CorporateInfo_Departments", QueryDirection.ParentQuery)]
+        public virtual CorporateInfo CorporateInfo
+        {
+            get
+            {
+                CorporateInfo corporateInfo;
+                if (GetInterceptor<CorporateInfo>("CorporateInfo", GetCorporateInfoImpl, out corporateInfo))
+                    return corporateInfo;
+                return GetCorporateInfoImpl();
+            }
+        }
+
+        private CorporateInfo GetCorporateInfoImpl()
+        {
+            return GetParent<CorporateInfo>(EntityRelations.CorporateInfo_Departments, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Departments_Departments", QueryDirection.ParentQuery)]
+        public virtual Departments Departments
+        {
+            get
+            {
+                Departments departments;
+                if (GetInterceptor<Departments>("Departments", GetDepartmentsImpl, out departments))
+                    return departments;
+                return GetDepartmentsImpl();
+            }
+        }
+
+        private Departments GetDepartmentsImpl()
+        {
+            return GetParent<Departments>(EntityRelations.Departments_Departments, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Departments_Departments", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Departments> Departmentses
+        {
+            get
+            {
+                ReadOnlyEntityList<Departments> departmentses;
+                if (GetInterceptor<ReadOnlyEntityList<Departments>>("Departmentses", GetDepartmentsesImpl, out departmentses))
+                    return departmentses;
+                return GetDepartmentsesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Departments> GetDepartmentsesImpl()
+        {
+            return GetManagedChildren<Departments>(EntityRelations.Departments_Departments);
+        }
+        #endregion
         #region Column Properties
 
         [

@@ -31,6 +31,43 @@ namespace Model
         public static Type GetTableType() {
             return typeof(InvQtyAuditDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CompanyLocation_InvQtyAudit", QueryDirection.ParentQuery)]
+        public virtual CompanyLocation CompanyLocation
+        {
+            get
+            {
+                CompanyLocation companyLocation;
+                if (GetInterceptor<CompanyLocation>("CompanyLocation", GetCompanyLocationImpl, out companyLocation))
+                    return companyLocation;
+                return GetCompanyLocationImpl();
+            }
+        }
+
+        private CompanyLocation GetCompanyLocationImpl()
+        {
+            return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvQtyAudit, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("CompanyInfo_InvQtyAudit", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_InvQtyAudit, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

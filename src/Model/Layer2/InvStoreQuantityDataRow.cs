@@ -32,6 +32,60 @@ namespace Model
         public static Type GetTableType() {
             return typeof(InvStoreQuantityDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CompanyLocation_InvStoreQuantity", QueryDirection.ParentQuery)]
+        public virtual CompanyLocation CompanyLocation
+        {
+            get
+            {
+                CompanyLocation companyLocation;
+                if (GetInterceptor<CompanyLocation>("CompanyLocation", GetCompanyLocationImpl, out companyLocation))
+                    return companyLocation;
+                return GetCompanyLocationImpl();
+            }
+        }
+
+        private CompanyLocation GetCompanyLocationImpl()
+        {
+            return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_InvStoreQuantity, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_InvStoreQuantity", QueryDirection.ParentQuery)]
+        public virtual Inventory Inventory
+        {
+            get
+            {
+                Inventory inventory;
+                if (GetInterceptor<Inventory>("Inventory", GetInventoryImpl, out inventory))
+                    return inventory;
+                return GetInventoryImpl();
+            }
+        }
+
+        private Inventory GetInventoryImpl()
+        {
+            return GetParent<Inventory>(EntityRelations.Inventory_InvStoreQuantity, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.ParentQuery)]
+        public virtual InvGroup InvGroup
+        {
+            get
+            {
+                InvGroup invGroup;
+                if (GetInterceptor<InvGroup>("InvGroup", GetInvGroupImpl, out invGroup))
+                    return invGroup;
+                return GetInvGroupImpl();
+            }
+        }
+
+        private InvGroup GetInvGroupImpl()
+        {
+            return GetParent<InvGroup>(EntityRelations.InvGroup_InvStoreQuantity, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

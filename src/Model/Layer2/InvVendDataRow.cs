@@ -32,6 +32,60 @@ namespace Model
         public static Type GetTableType() {
             return typeof(InvVendDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CompanyInfo_InvVend", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_InvVend, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Inventory_InvVend", QueryDirection.ParentQuery)]
+        public virtual Inventory Inventory
+        {
+            get
+            {
+                Inventory inventory;
+                if (GetInterceptor<Inventory>("Inventory", GetInventoryImpl, out inventory))
+                    return inventory;
+                return GetInventoryImpl();
+            }
+        }
+
+        private Inventory GetInventoryImpl()
+        {
+            return GetParent<Inventory>(EntityRelations.Inventory_InvVend, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("Vendor_InvVend", QueryDirection.ParentQuery)]
+        public virtual Vendor Vendor
+        {
+            get
+            {
+                Vendor vendor;
+                if (GetInterceptor<Vendor>("Vendor", GetVendorImpl, out vendor))
+                    return vendor;
+                return GetVendorImpl();
+            }
+        }
+
+        private Vendor GetVendorImpl()
+        {
+            return GetParent<Vendor>(EntityRelations.Vendor_InvVend, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

@@ -32,6 +32,60 @@ namespace Model
         public static Type GetTableType() {
             return typeof(WkstDailyTotalDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("CompanyLocation_WkstDailyTotal", QueryDirection.ParentQuery)]
+        public virtual CompanyLocation CompanyLocation
+        {
+            get
+            {
+                CompanyLocation companyLocation;
+                if (GetInterceptor<CompanyLocation>("CompanyLocation", GetCompanyLocationImpl, out companyLocation))
+                    return companyLocation;
+                return GetCompanyLocationImpl();
+            }
+        }
+
+        private CompanyLocation GetCompanyLocationImpl()
+        {
+            return GetParent<CompanyLocation>(EntityRelations.CompanyLocation_WkstDailyTotal, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("CompanyInfo_WkstDailyTotal", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_WkstDailyTotal, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        [RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.ParentQuery)]
+        public virtual InvGroup InvGroup
+        {
+            get
+            {
+                InvGroup invGroup;
+                if (GetInterceptor<InvGroup>("InvGroup", GetInvGroupImpl, out invGroup))
+                    return invGroup;
+                return GetInvGroupImpl();
+            }
+        }
+
+        private InvGroup GetInvGroupImpl()
+        {
+            return GetParent<InvGroup>(EntityRelations.InvGroup_WkstDailyTotal, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

@@ -34,6 +34,43 @@ namespace Model
         public static Type GetTableType() {
             return typeof(ZipCodesDataTable);
         }
+
+        #region Association Properties
+
+        [RelationProperty("ZipCodes_Addresses", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<Addresses> Addresseses
+        {
+            get
+            {
+                ReadOnlyEntityList<Addresses> addresseses;
+                if (GetInterceptor<ReadOnlyEntityList<Addresses>>("Addresseses", GetAddressesesImpl, out addresseses))
+                    return addresseses;
+                return GetAddressesesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<Addresses> GetAddressesesImpl()
+        {
+            return GetManagedChildren<Addresses>(EntityRelations.ZipCodes_Addresses);
+        }
+
+        [RelationProperty("CompanyInfo_ZipCodes", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo
+        {
+            get
+            {
+                CompanyInfo companyInfo;
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out companyInfo))
+                    return companyInfo;
+                return GetCompanyInfoImpl();
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl()
+        {
+            return GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ZipCodes, PersistenceManager.DefaultQueryStrategy);
+        }
+        #endregion
         #region Column Properties
 
         [

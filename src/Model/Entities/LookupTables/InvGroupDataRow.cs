@@ -98,6 +98,91 @@ namespace Model
         {
             return GetParent<Addresses>(EntityRelations.Addresses_InvGroup, PersistenceManager.DefaultQueryStrategy);
         }
+
+        [RelationProperty("InvGroup_CompanyLocation", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<CompanyLocation> CompanyLocations
+        {
+            get
+            {
+                ReadOnlyEntityList<CompanyLocation> companyLocations;
+                if (GetInterceptor<ReadOnlyEntityList<CompanyLocation>>("CompanyLocations", GetCompanyLocationsImpl, out companyLocations))
+                    return companyLocations;
+                return GetCompanyLocationsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<CompanyLocation> GetCompanyLocationsImpl()
+        {
+            return GetManagedChildren<CompanyLocation>(EntityRelations.InvGroup_CompanyLocation);
+        }
+
+        [RelationProperty("InvGroup_WkstDailyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstDailyTotal> WkstDailyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstDailyTotal> wkstDailyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstDailyTotal>>("WkstDailyTotals", GetWkstDailyTotalsImpl, out wkstDailyTotals))
+                    return wkstDailyTotals;
+                return GetWkstDailyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstDailyTotal> GetWkstDailyTotalsImpl()
+        {
+            return GetManagedChildren<WkstDailyTotal>(EntityRelations.InvGroup_WkstDailyTotal);
+        }
+
+        [RelationProperty("InvGroup_WkstMothlyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstMothlyTotal> WkstMothlyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstMothlyTotal> wkstMothlyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstMothlyTotal>>("WkstMothlyTotals", GetWkstMothlyTotalsImpl, out wkstMothlyTotals))
+                    return wkstMothlyTotals;
+                return GetWkstMothlyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstMothlyTotal> GetWkstMothlyTotalsImpl()
+        {
+            return GetManagedChildren<WkstMothlyTotal>(EntityRelations.InvGroup_WkstMothlyTotal);
+        }
+
+        [RelationProperty("InvGroup_WkstWeeklyTotal", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<WkstWeeklyTotal> WkstWeeklyTotals
+        {
+            get
+            {
+                ReadOnlyEntityList<WkstWeeklyTotal> wkstWeeklyTotals;
+                if (GetInterceptor<ReadOnlyEntityList<WkstWeeklyTotal>>("WkstWeeklyTotals", GetWkstWeeklyTotalsImpl, out wkstWeeklyTotals))
+                    return wkstWeeklyTotals;
+                return GetWkstWeeklyTotalsImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<WkstWeeklyTotal> GetWkstWeeklyTotalsImpl()
+        {
+            return GetManagedChildren<WkstWeeklyTotal>(EntityRelations.InvGroup_WkstWeeklyTotal);
+        }
+
+        [RelationProperty("InvGroup_InvStoreQuantity", QueryDirection.Forward)]
+        public virtual ReadOnlyEntityList<InvStoreQuantity> InvStoreQuantities
+        {
+            get
+            {
+                ReadOnlyEntityList<InvStoreQuantity> invStoreQuantities;
+                if (GetInterceptor<ReadOnlyEntityList<InvStoreQuantity>>("InvStoreQuantities", GetInvStoreQuantitiesImpl, out invStoreQuantities))
+                    return invStoreQuantities;
+                return GetInvStoreQuantitiesImpl();
+            }
+        }
+
+        private ReadOnlyEntityList<InvStoreQuantity> GetInvStoreQuantitiesImpl()
+        {
+            return GetManagedChildren<InvStoreQuantity>(EntityRelations.InvGroup_InvStoreQuantity);
+        }
         #endregion
         #region Column Properties
 
