@@ -2,6 +2,7 @@
 // Usage: dotnet run --project example -- DATABASE_FILE [FTP_FOLDER_URL USER PASSWORD]
 using System;
 using System.IO;
+using System.Security.Principal;
 using IdeaBlade.Persistence;
 using Model;
 
@@ -17,8 +18,10 @@ public static class Program
         EntityRelations.Initialize();
         PersistenceManager pm = new PersistenceManager("Data Source=" + Path.GetFullPath(args[0]));
 
+        // The server hands the logged-in user's principal to the schema and site updates: here, the user running this.
+        IPrincipal user = new GenericPrincipal(new GenericIdentity(Environment.UserName), null);
         string schema = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
-        object answer = CompanyInfo.UpdateSchema(null, pm, schema);
+        object answer = CompanyInfo.UpdateSchema(user, pm, schema);
         Console.WriteLine("UpdateSchema: " + answer);
         if (!"Success".Equals(answer)) return 1;
 
@@ -49,7 +52,7 @@ public static class Program
         Console.WriteLine("getNextSku(" + shop1.CompanyCode + ", 1000): " + Inventory.getNextSku(null, pm, shop1.CompanyCode, 1000L));
         Console.WriteLine("getNextSku2(" + shop1.CompanyCode + ", 1000, " + corp.Id + "): " + Inventory.getNextSku2(null, pm, shop1.CompanyCode, 1000L, corp.Id));
         if (args.Length == 4)
-            Console.WriteLine("UpdateModel2:" + Environment.NewLine + CompanyInfo.UpdateModel2(null, pm, args[1], args[2], args[3]));
+            Console.WriteLine("UpdateModel2:" + Environment.NewLine + CompanyInfo.UpdateModel2(user, pm, args[1], args[2], args[3]));
         return 0;
     }
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Principal;
 using System.Threading;
 using Xunit;
 
@@ -16,20 +17,32 @@ namespace Model.Tests
 
         public void Dispose() { mDb.Dispose(); }
 
+        /// <summary>A logged-in user, as the server hands one in.</summary>
+        internal static readonly IPrincipal User = new GenericPrincipal(new GenericIdentity("manager"), null);
+
         [Fact]
         public void UpdateSchemaRunsTheScriptOnTheDatabase()
         {
             string script = "create table Extra (Id int, Stamp datetime);\nGO\r\ninsert into Extra values (1, GetDate());";
-            Assert.Equal("Success", CompanyInfo.UpdateSchema(null, mDb.NewManager(), script));
+            Assert.Equal("Success", CompanyInfo.UpdateSchema(User, mDb.NewManager(), script));
             Assert.Equal(1L, mDb.Execute("select count(*) from Extra where Stamp is not null"));
         }
 
         [Fact]
         public void UpdateSchemaAnswersTheDatabaseError()
         {
-            string answer = (string)CompanyInfo.UpdateSchema(null, mDb.NewManager(), "insert into NoSuchTable values (1)");
+            string answer = (string)CompanyInfo.UpdateSchema(User, mDb.NewManager(), "insert into NoSuchTable values (1)");
             Assert.StartsWith("Update DB Error: ", answer);
             Assert.Contains("no such table: NoSuchTable", answer);
+        }
+
+        [Fact]
+        public void UpdateSchemaRefusesACallerWhoIsNotLoggedIn()
+        {
+            string script = "create table Extra (Id int)";
+            Assert.Equal("Access denied", CompanyInfo.UpdateSchema(null, mDb.NewManager(), script));
+            Assert.Equal("Access denied", CompanyInfo.UpdateSchema(new GenericPrincipal(new GenericIdentity(""), null), mDb.NewManager(), script));
+            Assert.Equal(0L, mDb.Execute("select count(*) from sqlite_master where name = 'Extra'"));
         }
     }
 
@@ -65,11 +78,22 @@ namespace Model.Tests
             {
                 WaitForPort(port);
                 Directory.SetCurrentDirectory(root);
-                string answer = (string)CompanyInfo.UpdateModel2(null, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret");
+                Assert.Equal("Access denied", CompanyInfo.UpdateModel2(null, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret"));
+                Assert.Equal("local copy", File.ReadAllText(Path.Combine(local, "newer.dll")));
+
+                string answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret");
                 Assert.Equal(new[] { "missing.dll: File Not Found", "newer.dll: File Updated", "older.dll: File is up to date" },
                     answer.Split(Environment.NewLine).OrderBy(l => l, StringComparer.Ordinal));
                 Assert.Equal("server copy", File.ReadAllText(Path.Combine(local, "newer.dll")));
                 Assert.Equal("local copy", File.ReadAllText(Path.Combine(local, "older.dll")));
+
+                // With the server gone, each file says so.
+                server.Kill();
+                server.WaitForExit();
+                answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret");
+                string gone = "       Exception: Unable to connect to the remote server";
+                Assert.Equal(new[] { "FileName: missing.dll" + gone, "FileName: newer.dll" + gone, "FileName: older.dll" + gone },
+                    answer.Split(Environment.NewLine).OrderBy(l => l, StringComparer.Ordinal));
             }
             finally
             {

@@ -1,5 +1,6 @@
 using System;
 using IdeaBlade.Persistence;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace Model.Tests
@@ -68,6 +69,17 @@ namespace Model.Tests
             Assert.Equal(0, Inventory.getTotalCount(null, pm));
             Assert.Equal(0L, Inventory.getNextSku(null, pm));
             Assert.Equal(0L, Inventory.getNextSku2(null, pm));
+        }
+
+        [Fact]
+        public void AFailedLookupReachesTheCaller()
+        {
+            PersistenceManager pm = mDb.NewManager();
+            Assert.Throws<IndexOutOfRangeException>(() => Inventory.getNextSku(null, pm, 7L));
+            Assert.Throws<IndexOutOfRangeException>(() => Inventory.getNextSku2(null, pm, 7L, 1300L));
+            mDb.Execute("drop table Inventory");
+            Assert.Throws<SqliteException>(() => Inventory.getNextSku(null, pm, 7L, 1300L));
+            Assert.Throws<SqliteException>(() => Inventory.getTotalCount(null, pm, 7L));
         }
     }
 }

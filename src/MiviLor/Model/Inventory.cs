@@ -351,6 +351,7 @@ namespace Model
             }
             catch
             {
+                throw;
             }
 
             return mSku;
@@ -410,6 +411,7 @@ namespace Model
             }
             catch
             {
+                throw;
             }
 
             return mSku;
@@ -447,6 +449,7 @@ namespace Model
             }
             catch
             {
+                throw;
             }
 
             return mCount;

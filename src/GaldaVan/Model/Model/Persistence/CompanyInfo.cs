@@ -25,6 +25,9 @@ namespace Model {
     [AllowRpc]
     public static object UpdateModel2(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs)        // Update site to latest code
     {
+        if (pPrincipal == null || !pPrincipal.Identity.IsAuthenticated)
+            return "Access denied";
+
         string returnValue = "";
         string fileName = "";
 
@@ -80,6 +83,7 @@ namespace Model {
                                 UpdateFile = true;
                             else
                                 r += "File is up to date";
+                            response.Close();
 
                             if (UpdateFile)
                             {
@@ -113,7 +117,7 @@ namespace Model {
                         catch (WebException Ex)
                         {
                             FtpWebResponse feedbackResponse = (FtpWebResponse)Ex.Response;
-                            if (feedbackResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+                            if (feedbackResponse != null && feedbackResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
                             {
                                 r += "File Not Found";
                             }
@@ -131,13 +135,15 @@ namespace Model {
                         returnValue += Environment.NewLine;
 
                     FtpWebResponse feedbackResponse = (FtpWebResponse)Ex.Response;
-                    if (feedbackResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+                    if (feedbackResponse != null && feedbackResponse.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
                     {
                         if (fileName != "")
                             returnValue += fileName + ": File Not Found";
                         else
                             returnValue += "File Not Found";
                     }
+                    else
+                        returnValue += "FileName: " + fileName + "       Exception: " + Ex.Message;
                 }
                 catch (Exception ex)
                 {
@@ -165,6 +171,9 @@ namespace Model {
     [AllowRpc]
     public static object UpdateSchema(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs)
     {
+        if (pPrincipal == null || !pPrincipal.Identity.IsAuthenticated)
+            return "Access denied";
+
         string CommandText = "0";
 
         try
