@@ -78,10 +78,11 @@ namespace Model.Tests
             {
                 WaitForPort(port);
                 Directory.SetCurrentDirectory(root);
-                Assert.Equal("Access denied", CompanyInfo.UpdateModel2(null, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret"));
+                string folder = "ftp://127.0.0.1:" + port + "/";
+                Assert.Equal("Access denied", CompanyInfo.UpdateModel2(null, null, folder, "tester", "secret"));
                 Assert.Equal("local copy", File.ReadAllText(Path.Combine(local, "newer.dll")));
 
-                string answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret");
+                string answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, folder, "tester", "secret");
                 Assert.Equal(new[] { "missing.dll: File Not Found", "newer.dll: File Updated", "older.dll: File is up to date" },
                     answer.Split(Environment.NewLine).OrderBy(l => l, StringComparer.Ordinal));
                 Assert.Equal("server copy", File.ReadAllText(Path.Combine(local, "newer.dll")));
@@ -90,7 +91,7 @@ namespace Model.Tests
                 // With the server gone, each file says so.
                 server.Kill();
                 server.WaitForExit();
-                answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, "ftp://127.0.0.1:" + port + "/", "tester", "secret");
+                answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, folder, "tester", "secret");
                 string gone = "       Exception: Unable to connect to the remote server";
                 Assert.Equal(new[] { "FileName: missing.dll" + gone, "FileName: newer.dll" + gone, "FileName: older.dll" + gone },
                     answer.Split(Environment.NewLine).OrderBy(l => l, StringComparer.Ordinal));
