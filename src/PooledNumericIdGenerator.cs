@@ -285,8 +285,8 @@ using IdeaBlade.Util;
 
     //---------------------------------------------
     private static int GetDefaultGroupSizeFromData(IDataReader aDataReader) {
-      Object nestIdObj = aDataReader.GetValue(1);
-      return (int)Convert.ChangeType(nestIdObj, typeof(int));
+      Object groupSizeObj = aDataReader.GetValue(1);
+      return (int)Convert.ChangeType(groupSizeObj, typeof(int));
     }
 
     //-------------------------------------------------------------
@@ -316,9 +316,9 @@ using IdeaBlade.Util;
           AllocateMoreIds(pCount, poolInfo);
         }
 
-        long templateId = poolInfo.NextId;
+        long firstId = poolInfo.NextId;
         poolInfo.NextId += pCount;
-        return templateId;
+        return firstId;
       }
     }
 
@@ -339,8 +339,8 @@ using IdeaBlade.Util;
               "Unable to locate {0} pool record in id generation table, {1}",
               poolName, NextIdTable);
           }
-          object nestIdObj = dataReader.GetValue(0);
-          long nextId = (long)Convert.ChangeType(nestIdObj, typeof(long));
+          object nextIdObj = dataReader.GetValue(0);
+          long nextId = (long)Convert.ChangeType(nextIdObj, typeof(long));
           long newNextId = nextId + pCount;
           dataReader.Close();
           command.CommandText = string.Format(SqlNextIdUpdate, quotedPoolName, newNextId, nextId);
