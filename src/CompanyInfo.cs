@@ -174,28 +174,28 @@ namespace Model {
         if (pPrincipal == null || !pPrincipal.Identity.IsAuthenticated)
             return "Access denied";
 
-        string CommandText = "0";
+        string Step = "0";
 
         try
         {
             IDataSourceKey dsKey = pPm.GetDataSourceKey(typeof(CompanyInfo));
 
-            CommandText = "1";
+            Step = "1";
 
             IdeaBlade.Rdb.RdbKey rdbKey = dsKey as IdeaBlade.Rdb.RdbKey;
-            CommandText = "2";
+            Step = "2";
 
             string connString = rdbKey.ConnectionString;
 
-            CommandText = "3";
+            Step = "3";
 
             System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(connString);
 
-            CommandText = "4";
+            Step = "4";
 
             System.Data.OleDb.OleDbCommand command = null;
 
-            CommandText = "5";
+            Step = "5";
             try
             {
                 string script = (string)pArgs[0];
@@ -215,7 +215,7 @@ namespace Model {
         }
         catch (Exception ex)
         {
-            return "General Error '" + (CommandText) + "': " + ex.Message;
+            return "General Error '" + Step + "': " + ex.Message;
         }
 
         return "Success";
