@@ -29,7 +29,7 @@ namespace Model {
   /// </remarks>
   [Serializable]
   public sealed class Addresses : AddressesDataRow {
-    private Addresses() : this((DataRowBuilder)null) {}
+    private Addresses() : this(null) {}
 
     /// <devdoc>
     /// Do not call this constructor.  It is used internally when querying.

@@ -7,7 +7,7 @@ namespace Model
     public sealed class Barcodes : BarcodesDataRow
     {
         private Barcodes()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public Barcodes(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

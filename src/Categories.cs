@@ -8,7 +8,7 @@ namespace Model
     {
 
         private Categories()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public Categories(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -7,7 +7,7 @@ namespace Model
     public sealed class CompanyLocation : CompanyLocationDataRow
     {
         private CompanyLocation()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public CompanyLocation(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -3,7 +3,7 @@ namespace Model {
   public sealed class CorporateInfo : CorporateInfoDataRow {
     
     private CorporateInfo() : 
-        this((global::System.Data.DataRowBuilder)null) {
+        this(null) {
     }
     
     public CorporateInfo(global::System.Data.DataRowBuilder pRowBuilder) : 

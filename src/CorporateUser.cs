@@ -7,7 +7,7 @@ namespace Model
     public sealed class CorporateUser : CorporateUserDataRow
     {
         private CorporateUser()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public CorporateUser(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -7,7 +7,7 @@ namespace Model
     public sealed class CorporateWkst : CorporateWkstDataRow
     {
         private CorporateWkst()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public CorporateWkst(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

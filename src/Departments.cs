@@ -7,7 +7,7 @@ namespace Model
     public sealed class Departments : DepartmentsDataRow
     {
         private Departments()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public Departments(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

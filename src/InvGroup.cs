@@ -12,7 +12,7 @@ namespace Model {
 	public sealed class InvGroup : InvGroupDataRow {
 		#region Constructors
 
-		private InvGroup() : this((DataRowBuilder) null) {
+		private InvGroup() : this(null) {
 		}
 
 		public InvGroup(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

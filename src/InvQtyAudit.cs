@@ -7,7 +7,7 @@ namespace Model
     public sealed class InvQtyAudit : InvQtyAuditDataRow
     {
         private InvQtyAudit()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public InvQtyAudit(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -7,7 +7,7 @@ namespace Model
     public sealed class InvStoreQuantity : InvStoreQuantityDataRow
     {
         private InvStoreQuantity()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public InvStoreQuantity(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

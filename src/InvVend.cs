@@ -7,7 +7,7 @@ namespace Model
     public sealed class InvVend : InvVendDataRow
     {
         private InvVend()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public InvVend(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -7,7 +7,7 @@ namespace Model
     public sealed class WkstDailyTotal : WkstDailyTotalDataRow
     {
         private WkstDailyTotal()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public WkstDailyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

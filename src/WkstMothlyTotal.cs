@@ -7,7 +7,7 @@ namespace Model
     public sealed class WkstMothlyTotal : WkstMothlyTotalDataRow
     {
         private WkstMothlyTotal()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public WkstMothlyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

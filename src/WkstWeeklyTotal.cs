@@ -7,7 +7,7 @@ namespace Model
     public sealed class WkstWeeklyTotal : WkstWeeklyTotalDataRow
     {
         private WkstWeeklyTotal()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public WkstWeeklyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -7,7 +7,7 @@ namespace Model
     public sealed class ZipCodes : ZipCodesDataRow
     {
         private ZipCodes()
-            : this((DataRowBuilder)null) {
+            : this(null) {
         }
 
         public ZipCodes(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
