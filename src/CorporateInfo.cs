@@ -14,11 +14,11 @@ namespace Model {
         get {
           string result = "";
           try {
-            result += this.City.Trim();
+            result += this.City?.Trim();
             result += ", ";
-            result += this.State.Trim();
+            result += this.State?.Trim();
             result += " ";
-            result += this.Zip.Trim();
+            result += this.Zip?.Trim();
           } catch {}
   
           return result;

@@ -50,6 +50,8 @@ namespace Model
             mCorpItem.CorporateId = corporateId;
             mCorpItem.Cost = decimal.Zero;
             mCorpItem.CostLocked = false;
+            mCorpItem.CreateDate = DateTime.Today;
+            mCorpItem.CreatedBy = CreatedBy;
             mCorpItem.DefaultReturnType = "";
             mCorpItem.DepartmentCode = null;
             mCorpItem.Description = pDescription;
@@ -145,7 +147,7 @@ namespace Model
             entity.Sku = mSku;
             entity.CreatedBy = CreatedBy;
             entity.CreateDate = DateTime.Today;
-            entity.Inactive = false;
+            entity.Inactive = pInactive;
             entity.AvgCost = 0;
             entity.LastCost = 0;
             entity.TempQty = 0;

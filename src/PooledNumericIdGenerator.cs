@@ -71,7 +71,7 @@ using IdeaBlade.Util;
     }
 
     //-----------------------------------------------------
-    // The NextId table is read from the database on the 1st call to this method.
+    // The NextId table is read from the database on the 1st call to this method, and again after a read that failed.
     protected virtual Dictionary<string, UniqueIdCollection> DivideTempIdsIntoPools(
       UniqueIdCollection pTempIds) {
       Dictionary<string, UniqueIdCollection> idsByPool =
@@ -191,10 +191,12 @@ using IdeaBlade.Util;
     //-------------------------------------------------------------
     protected virtual Dictionary<string, PoolInfo> PoolInfoCollection {
       get {
-        if (mPoolInfoCollection == null) {
-          GetPoolInfoCollection();
+        lock (msSyncLock) {
+          if (mPoolInfoCollection == null) {
+            GetPoolInfoCollection();
+          }
+          return mPoolInfoCollection;
         }
-        return mPoolInfoCollection;
       }
     }
 
@@ -202,9 +204,15 @@ using IdeaBlade.Util;
     protected virtual void GetPoolInfoCollection() {
       lock (msSyncLock) {
         mPoolInfoCollection = new Dictionary<string, PoolInfo>();
-        ReadPoolInfoFromDatabase();
+        try {
+          ReadPoolInfoFromDatabase();
+          ValidatePoolInfoCollection();
+        }
+        catch {
+          mPoolInfoCollection = null;
+          throw;
+        }
       }
-      ValidatePoolInfoCollection();
     }
 
     //-------------------------------------------------------------
@@ -352,7 +360,7 @@ using IdeaBlade.Util;
         }
       }
       throw new IdeaBladeException(
-        "Unable to generate a new id in pool ", poolName);
+        "Unable to generate a new id in pool {0}", poolName);
     }
 
     [NonSerialized]

@@ -1,7 +1,11 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using IdeaBlade.Persistence;
+using IdeaBlade.Rdb;
 using IdeaBlade.Util;
 using Xunit;
 
@@ -138,18 +142,20 @@ namespace Model.Tests
             PersistenceManager pm = mDb.NewManager();
             Inventory corpItem = Inventory.Create(pm, "Corp widget", "1000", 3, 0, false, 1);
             corpItem.Price = 9.99m; corpItem.Udf1 = "u"; corpItem.Max = 5;
-            Inventory companyItem = Inventory.Create_Company(pm, "Shop widget", "2000", 7, 0, false, 1);
+            Inventory companyItem = Inventory.Create_Company(pm, "Shop widget", "2000", 7, 0, true, 1);
             Inventory fromCorp = Inventory.Create_Company(pm, corpItem, 8);
             pm.SaveChanges();
 
             PersistenceManager pm2 = mDb.NewManager();
             RdbQuery(pm2, corpItem.ItemNum, out Inventory savedCorp);
             Assert.True(savedCorp.isCorporateItem);
-            Assert.Equal(new object[] { 3L, null, true, 9.99m }, new object[] { savedCorp.CorporateId, savedCorp.CompanyCode, savedCorp.IsTaxable, savedCorp.Price });
+            Assert.Equal(new object[] { 3L, null, true, 9.99m, false, 1L, DateTime.Today },
+                new object[] { savedCorp.CorporateId, savedCorp.CompanyCode, savedCorp.IsTaxable, savedCorp.Price, savedCorp.Inactive, savedCorp.CreatedBy, savedCorp.CreateDate });
 
             RdbQuery(pm2, companyItem.ItemNum, out Inventory savedCompany);
             Assert.False(savedCompany.isCorporateItem);
-            Assert.Equal(new object[] { 7L, "1", "1", 1L, DateTime.Today }, new object[] { savedCompany.CompanyCode, savedCompany.CategoryCode, savedCompany.VendorCode, savedCompany.CreatedBy, savedCompany.CreateDate });
+            Assert.Equal(new object[] { 7L, "1", "1", 1L, DateTime.Today, true },
+                new object[] { savedCompany.CompanyCode, savedCompany.CategoryCode, savedCompany.VendorCode, savedCompany.CreatedBy, savedCompany.CreateDate, savedCompany.Inactive });
 
             RdbQuery(pm2, fromCorp.ItemNum, out Inventory savedCopy);
             Assert.False(savedCopy.isCorporateItem);
@@ -196,6 +202,8 @@ namespace Model.Tests
             pm.SaveChanges();
 
             Assert.Equal("Boise, ID 83702", corp.CityStateZip);
+            corp.State = null;
+            Assert.Equal("Boise,  83702", corp.CityStateZip);
             Assert.Equal(2, corp.FranchiseePriceLevel);
             Assert.Equal(new[] { company }, corp.CompanyInfos);
             Assert.Equal(new[] { item }, corp.Inventories);
@@ -226,9 +234,10 @@ namespace Model.Tests
         }
 
         [Theory]
-        [InlineData("delete from NextId where Name = 'GLOBAL'; insert into NextId values ('INVENTORY', 1)", "No GLOBAL pool in id generation table, NextId")]
-        [InlineData("delete from NextId", "No pool rows in id generation table, NextId")]
-        public void SavingFailsWithoutAGlobalPool(string pSql, string pMessage)
+        [InlineData("delete from NextId where Name = 'GLOBAL'; insert into NextId values ('INVENTORY', 1)", "No GLOBAL pool in id generation table, NextId", "insert into NextId values ('GLOBAL', 1)")]
+        [InlineData("delete from NextId", "No pool rows in id generation table, NextId", "insert into NextId values ('GLOBAL', 1)")]
+        [InlineData("create trigger Contention before update on NextId begin select raise(ignore); end", "Unable to generate a new id in pool GLOBAL", "drop trigger Contention")]
+        public void SavingFailsWithoutAGlobalPoolAndSucceedsOnceItIsBack(string pSql, string pMessage, string pRepair)
         {
             mDb.Execute(pSql);
             PersistenceManager pm = mDb.NewManager();
@@ -236,6 +245,39 @@ namespace Model.Tests
             IdeaBladeException error = Assert.Throws<IdeaBladeException>(() => pm.SaveChanges());
             Assert.Equal(pMessage, error.Message);
             Assert.Equal(0L, mDb.Execute("select count(*) from Addresses"));
+
+            mDb.Execute(pRepair);
+            pm.SaveChanges();
+            Assert.Equal(1L, mDb.Execute("select count(*) from Addresses"));
+        }
+
+        [Fact]
+        public void AThreadThatComesWhileThePoolsAreReadWaitsForAllOfThem()
+        {
+            mDb.Execute("insert into NextId (Name, NextId) values ('INVENTORY', 500)");
+            SlowPoolReader generator = new SlowPoolReader();
+            RdbKey key = new RdbKey("default", mDb.ConnectionString);
+            UniqueId address = new UniqueId(Addresses.AddressIdEntityColumn, -1L);
+            UniqueId item = new UniqueId(Inventory.ItemNumEntityColumn, -1L);
+            Task<UniqueIdMap> reading = Task.Run(() => generator.GetRealIdMap(new UniqueIdCollection { address }, key));
+            generator.GlobalPoolRead.Wait(TimeSpan.FromSeconds(10));
+            UniqueIdMap items = generator.GetRealIdMap(new UniqueIdCollection { item }, key);
+            Assert.Equal(1L, reading.Result[address]);
+            Assert.Equal(500L, items[item]);
+        }
+
+        /// <summary>Reads the NextId rows slowly, so that a second thread comes while the first reads them.</summary>
+        private sealed class SlowPoolReader : PooledNumericIdGenerator
+        {
+            public readonly ManualResetEventSlim GlobalPoolRead = new ManualResetEventSlim();
+
+            protected override void AddPoolDataToInfoCollection(IDataReader aDataReader)
+            {
+                base.AddPoolDataToInfoCollection(aDataReader);
+                if (GlobalPoolRead.IsSet) return;
+                GlobalPoolRead.Set();
+                Thread.Sleep(300);
+            }
         }
     }
 }
