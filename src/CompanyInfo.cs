@@ -92,8 +92,8 @@ namespace Model {
                                 request.Method = WebRequestMethods.Ftp.DownloadFile;
 
                                 FtpWebResponse response2 = (FtpWebResponse)request.GetResponse();
-                                Stream responseStream = response2.GetResponseStream();
-                                FileStream writeStream = new FileStream(file, FileMode.Create);
+                                using Stream responseStream = response2.GetResponseStream();
+                                MemoryStream writeStream = new MemoryStream();
 
                                 int Length = 2048;
                                 Byte[] buffer = new Byte[Length];
@@ -107,6 +107,7 @@ namespace Model {
 
                                 responseStream.Close();
                                 writeStream.Close();
+                                File.WriteAllBytes(file, writeStream.ToArray());
 
                                 request = null;
                                 response2 = null;
@@ -121,6 +122,8 @@ namespace Model {
                             {
                                 r += "File Not Found";
                             }
+                            else
+                                r += "Exception: " + Ex.Message;
                         }                       
 
                         if (returnValue != "")
@@ -204,11 +207,12 @@ namespace Model {
                 command.Connection.Open();
                 command.ExecuteNonQuery();
                 command.Dispose();
+                conn.Close();
             }
             catch (Exception ex)
             {
                 String ErrorMessage = "Update DB Error: " + ex.Message;
-                command.Connection.Close();
+                conn.Close();
 
                 return ErrorMessage;
             }

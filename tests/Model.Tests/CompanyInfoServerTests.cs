@@ -26,6 +26,8 @@ namespace Model.Tests
             string script = "create table Extra (Id int, Stamp datetime);\nGO\r\ninsert into Extra values (1, GetDate());";
             Assert.Equal("Success", CompanyInfo.UpdateSchema(User, mDb.NewManager(), script));
             Assert.Equal(1L, mDb.Execute("select count(*) from Extra where Stamp is not null"));
+            // The connection is closed: no file handle of this process is left on the database.
+            Assert.DoesNotContain(mDb.FilePath, Directory.GetFiles("/proc/self/fd").Select(fd => new FileInfo(fd).LinkTarget));
         }
 
         [Fact]
@@ -34,6 +36,7 @@ namespace Model.Tests
             string answer = (string)CompanyInfo.UpdateSchema(User, mDb.NewManager(), "insert into NoSuchTable values (1)");
             Assert.StartsWith("Update DB Error: ", answer);
             Assert.Contains("no such table: NoSuchTable", answer);
+            Assert.Equal("Update DB Error: Index was outside the bounds of the array.", CompanyInfo.UpdateSchema(User, mDb.NewManager()));
         }
 
         [Fact]
@@ -69,10 +72,7 @@ namespace Model.Tests
             WriteFile(Path.Combine(local, "missing.dll"), "local copy", DateTime.Now);
 
             int port = FreePort();
-            Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "-m pyftpdlib -i 127.0.0.1 -p " + port + " -u tester -P secret -d " + served) { RedirectStandardError = true });
-            server.ErrorDataReceived += (s, e) => { };
-            server.BeginErrorReadLine();
+            Process server = StartServer("-m pyftpdlib -p " + port + " -d " + served);
             string previous = Directory.GetCurrentDirectory();
             try
             {
@@ -95,6 +95,17 @@ namespace Model.Tests
                 string gone = "       Exception: Unable to connect to the remote server";
                 Assert.Equal(new[] { "FileName: missing.dll" + gone, "FileName: newer.dll" + gone, "FileName: older.dll" + gone },
                     answer.Split(Environment.NewLine).OrderBy(l => l, StringComparer.Ordinal));
+
+                // A download whose read fails midway says why, and the local file stays whole: here the server's disk fails after the first 64 KiB.
+                server = StartServer("-c \"import runpy, pyftpdlib.handlers as h; h.FTPHandler.use_sendfile = False; more = h.FileProducer.more; "
+                    + "h.FileProducer.more = lambda self: more(self) if self.file.tell() == 0 else (_ for _ in ()).throw(OSError(5, 'Input/output error')); "
+                    + "runpy.run_module('pyftpdlib', run_name='__main__')\" -p " + port + " -d " + served);
+                WaitForPort(port);
+                WriteFile(Path.Combine(served, "newer.dll"), new string('x', 100000), DateTime.Now);
+                File.SetLastWriteTime(Path.Combine(local, "newer.dll"), old);
+                answer = (string)CompanyInfo.UpdateModel2(CompanyInfoServerTests.User, null, folder, "tester", "secret");
+                Assert.Contains("newer.dll: Exception: The remote server returned an error: (426) Connection closed; transfer aborted.", answer.Split(Environment.NewLine));
+                Assert.Equal("server copy", File.ReadAllText(Path.Combine(local, "newer.dll")));
             }
             finally
             {
@@ -103,6 +114,15 @@ namespace Model.Tests
                 server.WaitForExit();
                 Directory.Delete(root, true);
             }
+        }
+
+        private static Process StartServer(string pArguments)
+        {
+            Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                pArguments + " -i 127.0.0.1 -u tester -P secret") { RedirectStandardError = true });
+            server.ErrorDataReceived += (s, e) => { };
+            server.BeginErrorReadLine();
+            return server;
         }
 
         private static void WriteFile(string pPath, string pText, DateTime pTime)
