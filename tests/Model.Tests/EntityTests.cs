@@ -237,7 +237,7 @@ namespace Model.Tests
         [InlineData("delete from NextId where Name = 'GLOBAL'; insert into NextId values ('INVENTORY', 1)", "No GLOBAL pool in id generation table, NextId", "insert into NextId values ('GLOBAL', 1)")]
         [InlineData("delete from NextId", "No pool rows in id generation table, NextId", "insert into NextId values ('GLOBAL', 1)")]
         [InlineData("create trigger Contention before update on NextId begin select raise(ignore); end", "Unable to generate a new id in pool GLOBAL", "drop trigger Contention")]
-        public void SavingFailsWithoutAGlobalPoolAndSucceedsOnceItIsBack(string pSql, string pMessage, string pRepair)
+        public void SavingFailsWhileNoIdCanBeDrawnAndSucceedsOnceOneCan(string pSql, string pMessage, string pRepair)
         {
             mDb.Execute(pSql);
             PersistenceManager pm = mDb.NewManager();
